@@ -1,5 +1,5 @@
 using System;
-using Value = nwHIIkJEvCqbjUK1ImM.sUbrcEJBxoK7uafEVwr.c1ObQTvyi3Fho50aU4F;
+using Value = nwHIIkJEvCqbjUK1ImM.sUbrcEJBxoK7uafEVwr.Value;
 
 Show(typeof(byte), (sbyte)-1);
 Show(typeof(sbyte), (byte)200);
@@ -10,21 +10,21 @@ Show(typeof(int), null);
 Show(typeof(object), DayOfWeek.Friday);
 Show(typeof(int?), 5);
 
-Value text = Value.OMLv1oqln1(typeof(object), "some text");
-Value copy = Value.OMLv1oqln1(typeof(object), null);
+Value text = Value.FromObject(typeof(object), "some text");
+Value copy = Value.FromObject(typeof(object), null);
 Console.WriteLine($"null object shows as: {copy}");
-copy.O1gvp3oGbb(text);
-Console.WriteLine($"after O1gvp3oGbb from a text: {copy}");
-copy.xd6vPT4xZB(Value.OMLv1oqln1(typeof(long), 42L));
-Console.WriteLine($"after xd6vPT4xZB from an integer value: {copy}");
+copy.CopyFrom(text);
+Console.WriteLine($"after CopyFrom from a text: {copy}");
+copy.AssignFrom(Value.FromObject(typeof(long), 42L));
+Console.WriteLine($"after AssignFrom from an integer value: {copy}");
 
 static void Show(Type type, object value)
 {
 	try
 	{
-		Value result = Value.OMLv1oqln1(type, value);
-		object held = result.MyuDwLaGBg();
-		string shown = held is Value inner ? $"{inner.GetType().Name} holding {inner.MyuDwLaGBg()}" : $"{held}";
+		Value result = Value.FromObject(type, value);
+		object held = result.ToObject();
+		string shown = held is Value inner ? $"{inner.GetType().Name} holding {inner.ToObject()}" : $"{held}";
 		Console.WriteLine($"{value ?? "null"} ({value?.GetType().Name}) into {type.Name}: {result.GetType().Name} holding {shown}");
 	}
 	catch (InvalidCastException)

@@ -1,9 +1,9 @@
 namespace nwHIIkJEvCqbjUK1ImM;
 
 /// <summary>
-/// The kind of a type, as c1ObQTvyi3Fho50aU4F.FLWvcddVYs finds it.
+/// The kind of a type, as Value.GetKind finds it.
 /// </summary>
-internal enum BWNegugRFEk96TaIDoC
+internal enum TypeKind
 {
 	Object = 0,
 	SByte = 1,
@@ -27,9 +27,9 @@ internal enum BWNegugRFEk96TaIDoC
 }
 
 /// <summary>
-/// The kind tag that an integer value is created with, numbered as in BWNegugRFEk96TaIDoC.
+/// The kind tag that an integer value is created with, numbered as in TypeKind.
 /// </summary>
-internal enum AKEwrTget16yLcWTWFL
+internal enum IntegerKind
 {
 	SByte = 1,
 	Byte = 2,

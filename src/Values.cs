@@ -2,87 +2,87 @@ using System;
 namespace nwHIIkJEvCqbjUK1ImM;
 internal partial class sUbrcEJBxoK7uafEVwr
 {
-	internal abstract partial class c1ObQTvyi3Fho50aU4F
+	internal abstract partial class Value
 	{
-		protected c1ObQTvyi3Fho50aU4F(YcSBl7vDRmjXmM94gP4 kind)
+		protected Value(YcSBl7vDRmjXmM94gP4 kind)
 		{
 		}
 
 		/// <summary>
 		/// A Nullable&lt;T&gt; has T's kind and an enum its underlying integer kind.
 		/// </summary>
-		internal static BWNegugRFEk96TaIDoC FLWvcddVYs(Type type)
+		internal static TypeKind GetKind(Type type)
 		{
 			type = Nullable.GetUnderlyingType(type) ?? type;
 			if (type == typeof(object))
 			{
-				return BWNegugRFEk96TaIDoC.Object;
+				return TypeKind.Object;
 			}
 			if (type == typeof(nint))
 			{
-				return BWNegugRFEk96TaIDoC.IntPtr;
+				return TypeKind.IntPtr;
 			}
 			if (type == typeof(nuint))
 			{
-				return BWNegugRFEk96TaIDoC.UIntPtr;
+				return TypeKind.UIntPtr;
 			}
 			switch (Type.GetTypeCode(type))
 			{
 			case TypeCode.SByte:
-				return BWNegugRFEk96TaIDoC.SByte;
+				return TypeKind.SByte;
 			case TypeCode.Byte:
-				return BWNegugRFEk96TaIDoC.Byte;
+				return TypeKind.Byte;
 			case TypeCode.Int16:
-				return BWNegugRFEk96TaIDoC.Int16;
+				return TypeKind.Int16;
 			case TypeCode.UInt16:
-				return BWNegugRFEk96TaIDoC.UInt16;
+				return TypeKind.UInt16;
 			case TypeCode.Int32:
-				return BWNegugRFEk96TaIDoC.Int32;
+				return TypeKind.Int32;
 			case TypeCode.UInt32:
-				return BWNegugRFEk96TaIDoC.UInt32;
+				return TypeKind.UInt32;
 			case TypeCode.Int64:
-				return BWNegugRFEk96TaIDoC.Int64;
+				return TypeKind.Int64;
 			case TypeCode.UInt64:
-				return BWNegugRFEk96TaIDoC.UInt64;
+				return TypeKind.UInt64;
 			case TypeCode.Single:
-				return BWNegugRFEk96TaIDoC.Single;
+				return TypeKind.Single;
 			case TypeCode.Double:
-				return BWNegugRFEk96TaIDoC.Double;
+				return TypeKind.Double;
 			case TypeCode.Boolean:
-				return BWNegugRFEk96TaIDoC.Boolean;
+				return TypeKind.Boolean;
 			case TypeCode.String:
-				return BWNegugRFEk96TaIDoC.String;
+				return TypeKind.String;
 			case TypeCode.Char:
-				return BWNegugRFEk96TaIDoC.Char;
+				return TypeKind.Char;
 			case TypeCode.DBNull:
-				return BWNegugRFEk96TaIDoC.None;
+				return TypeKind.None;
 			default:
-				return type.IsValueType ? BWNegugRFEk96TaIDoC.ValueType : BWNegugRFEk96TaIDoC.Reference;
+				return type.IsValueType ? TypeKind.ValueType : TypeKind.Reference;
 			}
 		}
 
-		internal virtual void O1gvp3oGbb(c1ObQTvyi3Fho50aU4F value)
+		internal virtual void CopyFrom(Value value)
 		{
 			throw new NotSupportedException();
 		}
 
-		internal virtual void xd6vPT4xZB(c1ObQTvyi3Fho50aU4F value)
+		internal virtual void AssignFrom(Value value)
 		{
 			throw new NotSupportedException();
 		}
 
-		internal virtual bool FMDDzUoJD3()
+		internal virtual bool IsReference()
 		{
 			return false;
 		}
 
-		internal abstract object MyuDwLaGBg();
+		internal abstract object ToObject();
 	}
 
 	/// <summary>
-	/// A value that keeps what it was given and hands it back through MyuDwLaGBg.
+	/// A value that keeps what it was given and hands it back through ToObject.
 	/// </summary>
-	internal abstract class HeldValue : c1ObQTvyi3Fho50aU4F
+	internal abstract class HeldValue : Value
 	{
 		private readonly object value;
 
@@ -92,83 +92,83 @@ internal partial class sUbrcEJBxoK7uafEVwr
 			this.value = value;
 		}
 
-		internal override object MyuDwLaGBg()
+		internal override object ToObject()
 		{
 			return value;
 		}
 	}
 
-	internal abstract class iTDFJbgPwmV00PX51hU : HeldValue
+	internal abstract class IntegerValue : HeldValue
 	{
-		internal readonly AKEwrTget16yLcWTWFL Kind;
+		internal readonly IntegerKind Kind;
 
-		protected iTDFJbgPwmV00PX51hU(object value, AKEwrTget16yLcWTWFL kind)
+		protected IntegerValue(object value, IntegerKind kind)
 			: base(value)
 		{
 			Kind = kind;
 		}
 	}
 
-	internal sealed class NPeqIvgJ8WfO1nxRrO3 : iTDFJbgPwmV00PX51hU
+	internal sealed class Int32Value : IntegerValue
 	{
-		public NPeqIvgJ8WfO1nxRrO3(int value, AKEwrTget16yLcWTWFL kind)
+		public Int32Value(int value, IntegerKind kind)
 			: base(value, kind)
 		{
 		}
 
-		public NPeqIvgJ8WfO1nxRrO3(uint value, AKEwrTget16yLcWTWFL kind)
+		public Int32Value(uint value, IntegerKind kind)
 			: base(value, kind)
 		{
 		}
 
-		public NPeqIvgJ8WfO1nxRrO3(bool value)
-			: base(value, AKEwrTget16yLcWTWFL.Boolean)
+		public Int32Value(bool value)
+			: base(value, IntegerKind.Boolean)
 		{
 		}
 	}
 
-	internal sealed class v3mp8Bgc3Q2WXunuH5U : iTDFJbgPwmV00PX51hU
+	internal sealed class Int64Value : IntegerValue
 	{
-		public v3mp8Bgc3Q2WXunuH5U(long value, AKEwrTget16yLcWTWFL kind)
+		public Int64Value(long value, IntegerKind kind)
 			: base(value, kind)
 		{
 		}
 
-		public v3mp8Bgc3Q2WXunuH5U(ulong value, AKEwrTget16yLcWTWFL kind)
+		public Int64Value(ulong value, IntegerKind kind)
 			: base(value, kind)
 		{
 		}
 	}
 
-	internal sealed class JLhTblvaO6Q0DO27ccT : HeldValue
+	internal sealed class StringValue : HeldValue
 	{
-		public JLhTblvaO6Q0DO27ccT(string value)
+		public StringValue(string value)
 			: base(value)
 		{
 		}
 	}
 
-	internal sealed class fUi6Gsg7RCOAk6Oqhwp : HeldValue
+	internal sealed class PointerValue : HeldValue
 	{
-		public fUi6Gsg7RCOAk6Oqhwp(nint value)
+		public PointerValue(nint value)
 			: base(value)
 		{
 		}
 
-		public fUi6Gsg7RCOAk6Oqhwp(nuint value)
+		public PointerValue(nuint value)
 			: base(value)
 		{
 		}
 	}
 
-	internal sealed class Ae4w0jgBPjr5LyUupIB : HeldValue
+	internal sealed class FloatValue : HeldValue
 	{
-		public Ae4w0jgBPjr5LyUupIB(float value)
+		public FloatValue(float value)
 			: base(value)
 		{
 		}
 
-		public Ae4w0jgBPjr5LyUupIB(double value)
+		public FloatValue(double value)
 			: base(value)
 		{
 		}
@@ -177,28 +177,28 @@ internal partial class sUbrcEJBxoK7uafEVwr
 	/// <summary>
 	/// The value for a Nullable&lt;T&gt; target: T's converted value together with T.
 	/// </summary>
-	internal sealed class j2MhDRXY6jbdb7BJ8hA : HeldValue
+	internal sealed class NullableValue : HeldValue
 	{
 		internal readonly Type Type;
 
-		public j2MhDRXY6jbdb7BJ8hA(c1ObQTvyi3Fho50aU4F value, Type type)
+		public NullableValue(Value value, Type type)
 			: base(value)
 		{
 			Type = type;
 		}
 	}
 
-	private partial class RKpLRMvhhZLZBSkT7mI
+	private partial class ReferenceValue
 	{
-		internal override object MyuDwLaGBg()
+		internal override object ToObject()
 		{
-			return tyHv7o0xQO;
+			return Target;
 		}
 
 		/// <summary>
 		/// The object of a reference value may itself be a value, so UnwrapValue tries it.
 		/// </summary>
-		internal override bool FMDDzUoJD3()
+		internal override bool IsReference()
 		{
 			return true;
 		}

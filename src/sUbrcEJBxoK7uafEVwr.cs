@@ -2,349 +2,349 @@ using System;
 namespace nwHIIkJEvCqbjUK1ImM;
 internal partial class sUbrcEJBxoK7uafEVwr
 {
-	internal abstract partial class c1ObQTvyi3Fho50aU4F
+	internal abstract partial class Value
 	{
-		internal static c1ObQTvyi3Fho50aU4F OMLv1oqln1(Type type, object value)
+		internal static Value FromObject(Type type, object value)
 		{
-			BWNegugRFEk96TaIDoC targetKind = FLWvcddVYs(type);
+			TypeKind targetKind = GetKind(type);
 			// A null value keeps kind 18, so each target branch decides what null means: bool
 			// gives false, most numeric targets reject it, and string or reference targets wrap
 			// it.
-			BWNegugRFEk96TaIDoC sourceKind = (BWNegugRFEk96TaIDoC)18;
+			TypeKind sourceKind = (TypeKind)18;
 			if (value != null)
 			{
-				sourceKind = FLWvcddVYs(value.GetType());
+				sourceKind = GetKind(value.GetType());
 			}
-			c1ObQTvyi3Fho50aU4F result = null;
+			Value result = null;
 			switch (targetKind)
 			{
-			case (BWNegugRFEk96TaIDoC)18:
+			case (TypeKind)18:
 				throw new InvalidCastException();
-			case (BWNegugRFEk96TaIDoC)15:
+			case (TypeKind)15:
 				switch (sourceKind)
 				{
 				// Only a char source reaches this point without throwing. Wider integers, bool and
 				// null are rejected.
 				default:
-					if (sourceKind != (BWNegugRFEk96TaIDoC)15)
+					if (sourceKind != (TypeKind)15)
 					{
 						throw new InvalidCastException();
 					}
-					result = new NPeqIvgJ8WfO1nxRrO3((int)(char)value, (AKEwrTget16yLcWTWFL)15);
+					result = new Int32Value((int)(char)value, (IntegerKind)15);
 					break;
-				case (BWNegugRFEk96TaIDoC)2:
+				case (TypeKind)2:
 					// Each unboxing cast must name the exact boxed type. A boxed int with a byte
 					// kind would throw InvalidCastException.
-					result = new NPeqIvgJ8WfO1nxRrO3((int)(byte)value, (AKEwrTget16yLcWTWFL)15);
+					result = new Int32Value((int)(byte)value, (IntegerKind)15);
 					break;
-				case (BWNegugRFEk96TaIDoC)1:
-					result = new NPeqIvgJ8WfO1nxRrO3((int)(sbyte)value, (AKEwrTget16yLcWTWFL)15);
+				case (TypeKind)1:
+					result = new Int32Value((int)(sbyte)value, (IntegerKind)15);
 					break;
-				case (BWNegugRFEk96TaIDoC)4:
-					result = new NPeqIvgJ8WfO1nxRrO3((int)(ushort)value, (AKEwrTget16yLcWTWFL)15);
+				case (TypeKind)4:
+					result = new Int32Value((int)(ushort)value, (IntegerKind)15);
 					break;
-				case (BWNegugRFEk96TaIDoC)3:
-					result = new NPeqIvgJ8WfO1nxRrO3((int)(short)value, (AKEwrTget16yLcWTWFL)15);
+				case (TypeKind)3:
+					result = new Int32Value((int)(short)value, (IntegerKind)15);
 					break;
-				case (BWNegugRFEk96TaIDoC)6:
-					result = new NPeqIvgJ8WfO1nxRrO3((int)(uint)value, (AKEwrTget16yLcWTWFL)15);
+				case (TypeKind)6:
+					result = new Int32Value((int)(uint)value, (IntegerKind)15);
 					break;
-				case (BWNegugRFEk96TaIDoC)5:
-					result = new NPeqIvgJ8WfO1nxRrO3((int)value, (AKEwrTget16yLcWTWFL)15);
+				case (TypeKind)5:
+					result = new Int32Value((int)value, (IntegerKind)15);
 					break;
 				}
 				break;
-			case (BWNegugRFEk96TaIDoC)14:
-				result = new JLhTblvaO6Q0DO27ccT(value as string);
+			case (TypeKind)14:
+				result = new StringValue(value as string);
 				break;
-			case (BWNegugRFEk96TaIDoC)2:
+			case (TypeKind)2:
 				switch (sourceKind)
 				{
-				case (BWNegugRFEk96TaIDoC)2:
-					result = new NPeqIvgJ8WfO1nxRrO3((int)(byte)value, (AKEwrTget16yLcWTWFL)2);
+				case (TypeKind)2:
+					result = new Int32Value((int)(byte)value, (IntegerKind)2);
 					break;
-				case (BWNegugRFEk96TaIDoC)15:
+				case (TypeKind)15:
 					// A char wider than 8 bits loses its high bits here, in an unchecked context:
 					// 0x141 becomes 0x41.
-					result = new NPeqIvgJ8WfO1nxRrO3((int)(byte)(char)value, (AKEwrTget16yLcWTWFL)2);
+					result = new Int32Value((int)(byte)(char)value, (IntegerKind)2);
 					break;
-				case (BWNegugRFEk96TaIDoC)11:
+				case (TypeKind)11:
 					if ((bool)value)
 					{
-						result = new NPeqIvgJ8WfO1nxRrO3(1, (AKEwrTget16yLcWTWFL)2);
+						result = new Int32Value(1, (IntegerKind)2);
 					}
 					else
 					{
-						result = new NPeqIvgJ8WfO1nxRrO3(0, (AKEwrTget16yLcWTWFL)2);
+						result = new Int32Value(0, (IntegerKind)2);
 					}
 					break;
-				case (BWNegugRFEk96TaIDoC)1:
+				case (TypeKind)1:
 					// The bits are reinterpreted, so sbyte -1 becomes byte 255.
-					result = new NPeqIvgJ8WfO1nxRrO3((int)(byte)(sbyte)value, (AKEwrTget16yLcWTWFL)2);
+					result = new Int32Value((int)(byte)(sbyte)value, (IntegerKind)2);
 					break;
 				default:
 					throw new InvalidCastException();
 				}
 				break;
-			case (BWNegugRFEk96TaIDoC)1:
+			case (TypeKind)1:
 				switch (sourceKind)
 				{
-				case (BWNegugRFEk96TaIDoC)1:
-					result = new NPeqIvgJ8WfO1nxRrO3((int)(sbyte)value, (AKEwrTget16yLcWTWFL)1);
+				case (TypeKind)1:
+					result = new Int32Value((int)(sbyte)value, (IntegerKind)1);
 					break;
-				case (BWNegugRFEk96TaIDoC)15:
-					result = new NPeqIvgJ8WfO1nxRrO3((int)(sbyte)(char)value, (AKEwrTget16yLcWTWFL)1);
+				case (TypeKind)15:
+					result = new Int32Value((int)(sbyte)(char)value, (IntegerKind)1);
 					break;
-				case (BWNegugRFEk96TaIDoC)11:
+				case (TypeKind)11:
 					if ((bool)value)
 					{
-						result = new NPeqIvgJ8WfO1nxRrO3(1, (AKEwrTget16yLcWTWFL)1);
+						result = new Int32Value(1, (IntegerKind)1);
 					}
 					else
 					{
-						result = new NPeqIvgJ8WfO1nxRrO3(0, (AKEwrTget16yLcWTWFL)1);
+						result = new Int32Value(0, (IntegerKind)1);
 					}
 					break;
-				case (BWNegugRFEk96TaIDoC)2:
+				case (TypeKind)2:
 					// The bits are reinterpreted, so byte 200 becomes sbyte -56.
-					result = new NPeqIvgJ8WfO1nxRrO3((int)(sbyte)(byte)value, (AKEwrTget16yLcWTWFL)1);
+					result = new Int32Value((int)(sbyte)(byte)value, (IntegerKind)1);
 					break;
 				default:
 					throw new InvalidCastException();
 				}
 				break;
-			case (BWNegugRFEk96TaIDoC)4:
+			case (TypeKind)4:
 				switch (sourceKind)
 				{
-				case (BWNegugRFEk96TaIDoC)4:
-					result = new NPeqIvgJ8WfO1nxRrO3((int)(ushort)value, (AKEwrTget16yLcWTWFL)4);
+				case (TypeKind)4:
+					result = new Int32Value((int)(ushort)value, (IntegerKind)4);
 					break;
-				case (BWNegugRFEk96TaIDoC)15:
-					result = new NPeqIvgJ8WfO1nxRrO3((int)(char)value, (AKEwrTget16yLcWTWFL)4);
+				case (TypeKind)15:
+					result = new Int32Value((int)(char)value, (IntegerKind)4);
 					break;
-				case (BWNegugRFEk96TaIDoC)11:
+				case (TypeKind)11:
 					if ((bool)value)
 					{
-						result = new NPeqIvgJ8WfO1nxRrO3(1, (AKEwrTget16yLcWTWFL)4);
+						result = new Int32Value(1, (IntegerKind)4);
 					}
 					else
 					{
-						result = new NPeqIvgJ8WfO1nxRrO3(0, (AKEwrTget16yLcWTWFL)4);
+						result = new Int32Value(0, (IntegerKind)4);
 					}
 					break;
 				default:
 					throw new InvalidCastException();
 				}
 				break;
-			case (BWNegugRFEk96TaIDoC)3:
+			case (TypeKind)3:
 				switch (sourceKind)
 				{
-				case (BWNegugRFEk96TaIDoC)3:
-					result = new NPeqIvgJ8WfO1nxRrO3((int)(short)value, (AKEwrTget16yLcWTWFL)3);
+				case (TypeKind)3:
+					result = new Int32Value((int)(short)value, (IntegerKind)3);
 					break;
-				case (BWNegugRFEk96TaIDoC)15:
-					result = new NPeqIvgJ8WfO1nxRrO3((int)(short)(char)value, (AKEwrTget16yLcWTWFL)3);
+				case (TypeKind)15:
+					result = new Int32Value((int)(short)(char)value, (IntegerKind)3);
 					break;
-				case (BWNegugRFEk96TaIDoC)11:
+				case (TypeKind)11:
 					if ((bool)value)
 					{
-						result = new NPeqIvgJ8WfO1nxRrO3(1, (AKEwrTget16yLcWTWFL)3);
+						result = new Int32Value(1, (IntegerKind)3);
 					}
 					else
 					{
-						result = new NPeqIvgJ8WfO1nxRrO3(0, (AKEwrTget16yLcWTWFL)3);
+						result = new Int32Value(0, (IntegerKind)3);
 					}
 					break;
 				default:
 					throw new InvalidCastException();
 				}
 				break;
-			case (BWNegugRFEk96TaIDoC)6:
+			case (TypeKind)6:
 				switch (sourceKind)
 				{
-				case (BWNegugRFEk96TaIDoC)6:
-					result = new NPeqIvgJ8WfO1nxRrO3((uint)value, (AKEwrTget16yLcWTWFL)6);
+				case (TypeKind)6:
+					result = new Int32Value((uint)value, (IntegerKind)6);
 					break;
-				case (BWNegugRFEk96TaIDoC)15:
-					result = new NPeqIvgJ8WfO1nxRrO3((uint)(char)value, (AKEwrTget16yLcWTWFL)6);
+				case (TypeKind)15:
+					result = new Int32Value((uint)(char)value, (IntegerKind)6);
 					break;
-				case (BWNegugRFEk96TaIDoC)11:
+				case (TypeKind)11:
 					if ((bool)value)
 					{
-						result = new NPeqIvgJ8WfO1nxRrO3(1u, (AKEwrTget16yLcWTWFL)6);
+						result = new Int32Value(1u, (IntegerKind)6);
 					}
 					else
 					{
-						result = new NPeqIvgJ8WfO1nxRrO3(0u, (AKEwrTget16yLcWTWFL)6);
+						result = new Int32Value(0u, (IntegerKind)6);
 					}
 					break;
 				default:
 					throw new InvalidCastException();
 				}
 				break;
-			case (BWNegugRFEk96TaIDoC)5:
+			case (TypeKind)5:
 				switch (sourceKind)
 				{
-				case (BWNegugRFEk96TaIDoC)5:
-					result = new NPeqIvgJ8WfO1nxRrO3((int)value, (AKEwrTget16yLcWTWFL)5);
+				case (TypeKind)5:
+					result = new Int32Value((int)value, (IntegerKind)5);
 					break;
-				case (BWNegugRFEk96TaIDoC)15:
-					result = new NPeqIvgJ8WfO1nxRrO3((int)(char)value, (AKEwrTget16yLcWTWFL)5);
+				case (TypeKind)15:
+					result = new Int32Value((int)(char)value, (IntegerKind)5);
 					break;
-				case (BWNegugRFEk96TaIDoC)11:
+				case (TypeKind)11:
 					if ((bool)value)
 					{
-						result = new NPeqIvgJ8WfO1nxRrO3(1, (AKEwrTget16yLcWTWFL)5);
+						result = new Int32Value(1, (IntegerKind)5);
 					}
 					else
 					{
-						result = new NPeqIvgJ8WfO1nxRrO3(0, (AKEwrTget16yLcWTWFL)5);
+						result = new Int32Value(0, (IntegerKind)5);
 					}
 					break;
 				default:
 					throw new InvalidCastException();
 				}
 				break;
-			case (BWNegugRFEk96TaIDoC)8:
+			case (TypeKind)8:
 				switch (sourceKind)
 				{
-				case (BWNegugRFEk96TaIDoC)8:
-					result = new v3mp8Bgc3Q2WXunuH5U((ulong)value, (AKEwrTget16yLcWTWFL)8);
+				case (TypeKind)8:
+					result = new Int64Value((ulong)value, (IntegerKind)8);
 					break;
-				case (BWNegugRFEk96TaIDoC)15:
-					result = new v3mp8Bgc3Q2WXunuH5U((ulong)(char)value, (AKEwrTget16yLcWTWFL)8);
+				case (TypeKind)15:
+					result = new Int64Value((ulong)(char)value, (IntegerKind)8);
 					break;
-				case (BWNegugRFEk96TaIDoC)11:
+				case (TypeKind)11:
 					if ((bool)value)
 					{
-						result = new v3mp8Bgc3Q2WXunuH5U(1uL, (AKEwrTget16yLcWTWFL)8);
+						result = new Int64Value(1uL, (IntegerKind)8);
 					}
 					else
 					{
-						result = new v3mp8Bgc3Q2WXunuH5U(0uL, (AKEwrTget16yLcWTWFL)8);
+						result = new Int64Value(0uL, (IntegerKind)8);
 					}
 					break;
 				default:
 					throw new InvalidCastException();
 				}
 				break;
-			case (BWNegugRFEk96TaIDoC)7:
+			case (TypeKind)7:
 				switch (sourceKind)
 				{
-				case (BWNegugRFEk96TaIDoC)7:
-					result = new v3mp8Bgc3Q2WXunuH5U((long)value, (AKEwrTget16yLcWTWFL)7);
+				case (TypeKind)7:
+					result = new Int64Value((long)value, (IntegerKind)7);
 					break;
-				case (BWNegugRFEk96TaIDoC)15:
-					result = new v3mp8Bgc3Q2WXunuH5U((long)(char)value, (AKEwrTget16yLcWTWFL)7);
+				case (TypeKind)15:
+					result = new Int64Value((long)(char)value, (IntegerKind)7);
 					break;
-				case (BWNegugRFEk96TaIDoC)11:
+				case (TypeKind)11:
 					if ((bool)value)
 					{
-						result = new v3mp8Bgc3Q2WXunuH5U(1L, (AKEwrTget16yLcWTWFL)7);
+						result = new Int64Value(1L, (IntegerKind)7);
 					}
 					else
 					{
-						result = new v3mp8Bgc3Q2WXunuH5U(0L, (AKEwrTget16yLcWTWFL)7);
+						result = new Int64Value(0L, (IntegerKind)7);
 					}
 					break;
 				default:
 					throw new InvalidCastException();
 				}
 				break;
-			case (BWNegugRFEk96TaIDoC)11:
+			case (TypeKind)11:
 				switch (sourceKind)
 				{
-				case (BWNegugRFEk96TaIDoC)11:
-					result = new NPeqIvgJ8WfO1nxRrO3((bool)value);
+				case (TypeKind)11:
+					result = new Int32Value((bool)value);
 					break;
 				// A null source reaches this case and becomes false.
-				case (BWNegugRFEk96TaIDoC)18:
-					result = new NPeqIvgJ8WfO1nxRrO3(false);
+				case (TypeKind)18:
+					result = new Int32Value(false);
 					break;
-				case (BWNegugRFEk96TaIDoC)2:
-					result = new NPeqIvgJ8WfO1nxRrO3((byte)value != 0);
+				case (TypeKind)2:
+					result = new Int32Value((byte)value != 0);
 					break;
-				case (BWNegugRFEk96TaIDoC)1:
-					result = new NPeqIvgJ8WfO1nxRrO3((sbyte)value != 0);
+				case (TypeKind)1:
+					result = new Int32Value((sbyte)value != 0);
 					break;
-				case (BWNegugRFEk96TaIDoC)4:
-					result = new NPeqIvgJ8WfO1nxRrO3((ushort)value != 0);
+				case (TypeKind)4:
+					result = new Int32Value((ushort)value != 0);
 					break;
-				case (BWNegugRFEk96TaIDoC)3:
-					result = new NPeqIvgJ8WfO1nxRrO3((short)value != 0);
+				case (TypeKind)3:
+					result = new Int32Value((short)value != 0);
 					break;
-				case (BWNegugRFEk96TaIDoC)6:
-					result = new NPeqIvgJ8WfO1nxRrO3((uint)value != 0);
+				case (TypeKind)6:
+					result = new Int32Value((uint)value != 0);
 					break;
-				case (BWNegugRFEk96TaIDoC)5:
-					result = new NPeqIvgJ8WfO1nxRrO3((int)value != 0);
+				case (TypeKind)5:
+					result = new Int32Value((int)value != 0);
 					break;
-				case (BWNegugRFEk96TaIDoC)8:
-					result = new NPeqIvgJ8WfO1nxRrO3((ulong)value != 0);
+				case (TypeKind)8:
+					result = new Int32Value((ulong)value != 0);
 					break;
-				case (BWNegugRFEk96TaIDoC)7:
-					result = new NPeqIvgJ8WfO1nxRrO3((long)value != 0);
+				case (TypeKind)7:
+					result = new Int32Value((long)value != 0);
 					break;
-				case (BWNegugRFEk96TaIDoC)9:
-				case (BWNegugRFEk96TaIDoC)10:
-				case (BWNegugRFEk96TaIDoC)12:
-				case (BWNegugRFEk96TaIDoC)13:
-				case (BWNegugRFEk96TaIDoC)14:
-				case (BWNegugRFEk96TaIDoC)15:
-				case (BWNegugRFEk96TaIDoC)16:
+				case (TypeKind)9:
+				case (TypeKind)10:
+				case (TypeKind)12:
+				case (TypeKind)13:
+				case (TypeKind)14:
+				case (TypeKind)15:
+				case (TypeKind)16:
 					// Floating-point, pointer, string, char and kind 16 sources cannot become
 					// bool.
 					throw new InvalidCastException();
 				default:
 					// Any remaining source, such as kind 0 or 17, is true exactly when the value
 					// is not null.
-					result = new NPeqIvgJ8WfO1nxRrO3(value != null);
+					result = new Int32Value(value != null);
 					break;
 				}
 				break;
-			case (BWNegugRFEk96TaIDoC)12:
+			case (TypeKind)12:
 				// The guard makes sure the unboxing cast below sees the exact pointer type.
-				if (sourceKind != (BWNegugRFEk96TaIDoC)12)
+				if (sourceKind != (TypeKind)12)
 				{
 					throw new InvalidCastException();
 				}
-				result = new fUi6Gsg7RCOAk6Oqhwp((nint)value);
+				result = new PointerValue((nint)value);
 				break;
-			case (BWNegugRFEk96TaIDoC)13:
-				if (sourceKind != (BWNegugRFEk96TaIDoC)13)
+			case (TypeKind)13:
+				if (sourceKind != (TypeKind)13)
 				{
 					throw new InvalidCastException();
 				}
-				result = new fUi6Gsg7RCOAk6Oqhwp((nuint)value);
+				result = new PointerValue((nuint)value);
 				break;
-			case (BWNegugRFEk96TaIDoC)9:
-				if (sourceKind != (BWNegugRFEk96TaIDoC)9)
+			case (TypeKind)9:
+				if (sourceKind != (TypeKind)9)
 				{
 					throw new InvalidCastException();
 				}
-				result = new Ae4w0jgBPjr5LyUupIB((float)value);
+				result = new FloatValue((float)value);
 				break;
-			case (BWNegugRFEk96TaIDoC)10:
-				if (sourceKind != (BWNegugRFEk96TaIDoC)10)
+			case (TypeKind)10:
+				if (sourceKind != (TypeKind)10)
 				{
 					throw new InvalidCastException();
 				}
-				result = new Ae4w0jgBPjr5LyUupIB((double)value);
+				result = new FloatValue((double)value);
 				break;
-			case (BWNegugRFEk96TaIDoC)0:
+			case (TypeKind)0:
 				// A char source for this target stays a boxed char in a reference wrapper instead
 				// of becoming a number.
-				if (sourceKind == (BWNegugRFEk96TaIDoC)15)
+				if (sourceKind == (TypeKind)15)
 				{
-					result = new RKpLRMvhhZLZBSkT7mI(value);
+					result = new ReferenceValue(value);
 				}
 				else
 				{
 					result = WrapObject(value);
 				}
 				break;
-			case (BWNegugRFEk96TaIDoC)16:
-			case (BWNegugRFEk96TaIDoC)17:
+			case (TypeKind)16:
+			case (TypeKind)17:
 				result = WrapObject(value);
 				break;
 			}
@@ -352,7 +352,7 @@ internal partial class sUbrcEJBxoK7uafEVwr
 			// first and then wrapped together with T.
 			if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(Nullable<>))
 			{
-				result = new j2MhDRXY6jbdb7BJ8hA(result, type.GetGenericArguments()[0]);
+				result = new NullableValue(result, type.GetGenericArguments()[0]);
 			}
 			return result;
 		}
@@ -361,7 +361,7 @@ internal partial class sUbrcEJBxoK7uafEVwr
 		/// Enums become a value of their underlying integer kind. Any other object, null included,
 		/// becomes a plain reference value.
 		/// </summary>
-		private static c1ObQTvyi3Fho50aU4F WrapObject(object value)
+		private static Value WrapObject(object value)
 		{
 			if (value != null && value.GetType().IsEnum)
 			{
@@ -370,39 +370,39 @@ internal partial class sUbrcEJBxoK7uafEVwr
 				// a boxed value of its underlying type. Otherwise casts such as (int)value in the
 				// converter would throw.
 				object underlyingValue = Convert.ChangeType(value, underlyingType);
-				c1ObQTvyi3Fho50aU4F result = UnwrapValue(OMLv1oqln1(underlyingType, underlyingValue));
+				Value result = UnwrapValue(FromObject(underlyingType, underlyingValue));
 				if (result != null)
 				{
-					// If the converted value is not an iTDFJbgPwmV00PX51hU, this returns null
+					// If the converted value is not an IntegerValue, this returns null
 					// instead of falling through to the reference wrapper.
-					return result as iTDFJbgPwmV00PX51hU;
+					return result as IntegerValue;
 				}
 			}
-			return new RKpLRMvhhZLZBSkT7mI(value);
+			return new ReferenceValue(value);
 		}
 
-		private static iTDFJbgPwmV00PX51hU UnwrapValue(c1ObQTvyi3Fho50aU4F value)
+		private static IntegerValue UnwrapValue(Value value)
 		{
-			iTDFJbgPwmV00PX51hU result = value as iTDFJbgPwmV00PX51hU;
-			// If the direct cast fails and FMDDzUoJD3 reports true, the value returned by
-			// MyuDwLaGBg is tried as the result.
-			if (result == null && value.FMDDzUoJD3())
+			IntegerValue result = value as IntegerValue;
+			// If the direct cast fails and IsReference reports true, the value returned by
+			// ToObject is tried as the result.
+			if (result == null && value.IsReference())
 			{
-				result = value.MyuDwLaGBg() as iTDFJbgPwmV00PX51hU;
+				result = value.ToObject() as IntegerValue;
 			}
 			return result;
 		}
 	}
-	private partial class RKpLRMvhhZLZBSkT7mI : c1ObQTvyi3Fho50aU4F
+	private partial class ReferenceValue : Value
 	{
-		public object tyHv7o0xQO;
+		public object Target;
 
-		public Type cn1vGpwtiO;
+		public Type TargetType;
 
 		/// <summary>
 		/// This chains to the object constructor with null, so both fields start out null.
 		/// </summary>
-		public RKpLRMvhhZLZBSkT7mI()
+		public ReferenceValue()
 			: this((object)null)
 		{
 			EakLcfJ6TG0vGQqHjAT.fnsc2oJCqh4SwrH9nn4.cYpmxsQiDg();
@@ -410,47 +410,47 @@ internal partial class sUbrcEJBxoK7uafEVwr
 
 		/// <summary>
 		/// A reference wrapper source copies both the object and its type. Any other source
-		/// replaces only the object and leaves cn1vGpwtiO unchanged.
+		/// replaces only the object and leaves TargetType unchanged.
 		/// </summary>
-		internal override void O1gvp3oGbb(c1ObQTvyi3Fho50aU4F value)
+		internal override void CopyFrom(Value value)
 		{
-			if ((object)value is RKpLRMvhhZLZBSkT7mI other)
+			if ((object)value is ReferenceValue other)
 			{
-				tyHv7o0xQO = other.tyHv7o0xQO;
-				cn1vGpwtiO = other.cn1vGpwtiO;
+				Target = other.Target;
+				TargetType = other.TargetType;
 			}
 			else
 			{
-				tyHv7o0xQO = value.MyuDwLaGBg();
+				Target = value.ToObject();
 			}
 		}
 
-		internal override void xd6vPT4xZB(c1ObQTvyi3Fho50aU4F value)
+		internal override void AssignFrom(Value value)
 		{
-			O1gvp3oGbb(value);
+			CopyFrom(value);
 		}
 
-		public RKpLRMvhhZLZBSkT7mI(object value)
+		public ReferenceValue(object value)
 			: base((YcSBl7vDRmjXmM94gP4)0)
 		{
 			EakLcfJ6TG0vGQqHjAT.fnsc2oJCqh4SwrH9nn4.cYpmxsQiDg();
-			tyHv7o0xQO = value;
-			cn1vGpwtiO = null;
+			Target = value;
+			TargetType = null;
 		}
 
-		public RKpLRMvhhZLZBSkT7mI(object value, Type type)
+		public ReferenceValue(object value, Type type)
 			: base((YcSBl7vDRmjXmM94gP4)0)
 		{
 			EakLcfJ6TG0vGQqHjAT.fnsc2oJCqh4SwrH9nn4.cYpmxsQiDg();
-			tyHv7o0xQO = value;
-			cn1vGpwtiO = type;
+			Target = value;
+			TargetType = type;
 		}
 
 		public override string ToString()
 		{
-			if (tyHv7o0xQO != null)
+			if (Target != null)
 			{
-				return tyHv7o0xQO.ToString();
+				return Target.ToString();
 			}
 			// A null object is shown as the text of enum member 5, not as an empty string.
 			return ((r22p5rvNVs4YwrogVaQ)5).ToString();

@@ -1,9 +1,9 @@
 using System;
 using nwHIIkJEvCqbjUK1ImM;
 using Xunit;
-using Value = nwHIIkJEvCqbjUK1ImM.sUbrcEJBxoK7uafEVwr.c1ObQTvyi3Fho50aU4F;
-using IntegerValue = nwHIIkJEvCqbjUK1ImM.sUbrcEJBxoK7uafEVwr.iTDFJbgPwmV00PX51hU;
-using NullableValue = nwHIIkJEvCqbjUK1ImM.sUbrcEJBxoK7uafEVwr.j2MhDRXY6jbdb7BJ8hA;
+using Value = nwHIIkJEvCqbjUK1ImM.sUbrcEJBxoK7uafEVwr.Value;
+using IntegerValue = nwHIIkJEvCqbjUK1ImM.sUbrcEJBxoK7uafEVwr.IntegerValue;
+using NullableValue = nwHIIkJEvCqbjUK1ImM.sUbrcEJBxoK7uafEVwr.NullableValue;
 
 public class ValueTests
 {
@@ -15,9 +15,9 @@ public class ValueTests
 	[Fact]
 	public void ConvertsBoxedValueForTargetType()
 	{
-		IntegerValue result = Assert.IsAssignableFrom<IntegerValue>(Value.OMLv1oqln1(typeof(char), 'A'));
-		Assert.Equal(65, result.MyuDwLaGBg());
-		Assert.Equal(AKEwrTget16yLcWTWFL.Char, result.Kind);
+		IntegerValue result = Assert.IsAssignableFrom<IntegerValue>(Value.FromObject(typeof(char), 'A'));
+		Assert.Equal(65, result.ToObject());
+		Assert.Equal(IntegerKind.Char, result.Kind);
 	}
 
 	[Theory]
@@ -27,16 +27,16 @@ public class ValueTests
 	[InlineData(typeof(short), (char)0xFFFF, -1)]
 	public void ReinterpretsBitsAndCutsChars(Type type, object value, int expected)
 	{
-		Assert.Equal(expected, Value.OMLv1oqln1(type, value).MyuDwLaGBg());
+		Assert.Equal(expected, Value.FromObject(type, value).ToObject());
 	}
 
 	[Fact]
 	public void BoolSourcesAndTargets()
 	{
-		Assert.Equal(1u, Value.OMLv1oqln1(typeof(uint), true).MyuDwLaGBg());
-		Assert.Equal(false, Value.OMLv1oqln1(typeof(bool), null).MyuDwLaGBg());
-		Assert.Equal(true, Value.OMLv1oqln1(typeof(bool), (ulong)2).MyuDwLaGBg());
-		Assert.Equal(true, Value.OMLv1oqln1(typeof(bool), new Uri("http://localhost/")).MyuDwLaGBg());
+		Assert.Equal(1u, Value.FromObject(typeof(uint), true).ToObject());
+		Assert.Equal(false, Value.FromObject(typeof(bool), null).ToObject());
+		Assert.Equal(true, Value.FromObject(typeof(bool), (ulong)2).ToObject());
+		Assert.Equal(true, Value.FromObject(typeof(bool), new Uri("http://localhost/")).ToObject());
 	}
 
 	[Theory]
@@ -48,47 +48,47 @@ public class ValueTests
 	[InlineData(typeof(DBNull), 1)]
 	public void RejectsPairs(Type type, object value)
 	{
-		Assert.Throws<InvalidCastException>(() => Value.OMLv1oqln1(type, value));
+		Assert.Throws<InvalidCastException>(() => Value.FromObject(type, value));
 	}
 
 	[Fact]
 	public void RejectsValueTypeSourceForBool()
 	{
-		Assert.Throws<InvalidCastException>(() => Value.OMLv1oqln1(typeof(bool), DateTime.MinValue));
+		Assert.Throws<InvalidCastException>(() => Value.FromObject(typeof(bool), DateTime.MinValue));
 	}
 
 	[Fact]
 	public void EnumBecomesItsUnderlyingIntegerValue()
 	{
-		Assert.Equal(5, Assert.IsAssignableFrom<IntegerValue>(Value.OMLv1oqln1(typeof(object), DayOfWeek.Friday)).MyuDwLaGBg());
-		Assert.Equal(1L << 40, Assert.IsAssignableFrom<IntegerValue>(Value.OMLv1oqln1(typeof(ValueType), LongKind.Far)).MyuDwLaGBg());
-		Assert.Equal(5, Value.OMLv1oqln1(typeof(DayOfWeek), 5).MyuDwLaGBg());
+		Assert.Equal(5, Assert.IsAssignableFrom<IntegerValue>(Value.FromObject(typeof(object), DayOfWeek.Friday)).ToObject());
+		Assert.Equal(1L << 40, Assert.IsAssignableFrom<IntegerValue>(Value.FromObject(typeof(ValueType), LongKind.Far)).ToObject());
+		Assert.Equal(5, Value.FromObject(typeof(DayOfWeek), 5).ToObject());
 	}
 
 	[Fact]
 	public void NullableTargetWrapsValueConvertedForItsArgument()
 	{
-		NullableValue result = Assert.IsType<NullableValue>(Value.OMLv1oqln1(typeof(bool?), 1));
+		NullableValue result = Assert.IsType<NullableValue>(Value.FromObject(typeof(bool?), 1));
 		Assert.Equal(typeof(bool), result.Type);
-		Assert.Equal(true, Assert.IsAssignableFrom<Value>(result.MyuDwLaGBg()).MyuDwLaGBg());
+		Assert.Equal(true, Assert.IsAssignableFrom<Value>(result.ToObject()).ToObject());
 	}
 
 	[Fact]
 	public void ReferenceValueCopiesFromOtherValuesAndShowsItsObject()
 	{
-		Value text = Value.OMLv1oqln1(typeof(object), "text");
-		Value copy = Value.OMLv1oqln1(typeof(object), 'c');
+		Value text = Value.FromObject(typeof(object), "text");
+		Value copy = Value.FromObject(typeof(object), 'c');
 		Assert.Equal("c", copy.ToString());
-		copy.O1gvp3oGbb(text);
+		copy.CopyFrom(text);
 		Assert.Equal("text", copy.ToString());
-		copy.xd6vPT4xZB(Value.OMLv1oqln1(typeof(int), 7));
-		Assert.Equal(7, copy.MyuDwLaGBg());
+		copy.AssignFrom(Value.FromObject(typeof(int), 7));
+		Assert.Equal(7, copy.ToObject());
 		Assert.Equal("7", copy.ToString());
 	}
 
 	[Fact]
 	public void NullObjectIsShownAsTheNullMembersText()
 	{
-		Assert.Equal("Null", Value.OMLv1oqln1(typeof(object), null).ToString());
+		Assert.Equal("Null", Value.FromObject(typeof(object), null).ToString());
 	}
 }
