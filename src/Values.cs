@@ -87,7 +87,7 @@ internal partial class sUbrcEJBxoK7uafEVwr
 		private readonly object value;
 
 		protected HeldValue(object value)
-			: base((YcSBl7vDRmjXmM94gP4)0)
+			: base(YcSBl7vDRmjXmM94gP4.None)
 		{
 			this.value = value;
 		}

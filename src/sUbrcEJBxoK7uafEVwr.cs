@@ -7,10 +7,10 @@ internal partial class sUbrcEJBxoK7uafEVwr
 		internal static Value FromObject(Type type, object value)
 		{
 			TypeKind targetKind = GetKind(type);
-			// A null value keeps kind 18, so each target branch decides what null means: bool
+			// A null value keeps kind None, so each target branch decides what null means: bool
 			// gives false, most numeric targets reject it, and string or reference targets wrap
 			// it.
-			TypeKind sourceKind = (TypeKind)18;
+			TypeKind sourceKind = TypeKind.None;
 			if (value != null)
 			{
 				sourceKind = GetKind(value.GetType());
@@ -18,323 +18,323 @@ internal partial class sUbrcEJBxoK7uafEVwr
 			Value result = null;
 			switch (targetKind)
 			{
-			case (TypeKind)18:
+			case TypeKind.None:
 				throw new InvalidCastException();
-			case (TypeKind)15:
+			case TypeKind.Char:
 				switch (sourceKind)
 				{
 				// Only a char source reaches this point without throwing. Wider integers, bool and
 				// null are rejected.
 				default:
-					if (sourceKind != (TypeKind)15)
+					if (sourceKind != TypeKind.Char)
 					{
 						throw new InvalidCastException();
 					}
-					result = new Int32Value((int)(char)value, (IntegerKind)15);
+					result = new Int32Value((int)(char)value, IntegerKind.Char);
 					break;
-				case (TypeKind)2:
+				case TypeKind.Byte:
 					// Each unboxing cast must name the exact boxed type. A boxed int with a byte
 					// kind would throw InvalidCastException.
-					result = new Int32Value((int)(byte)value, (IntegerKind)15);
+					result = new Int32Value((int)(byte)value, IntegerKind.Char);
 					break;
-				case (TypeKind)1:
-					result = new Int32Value((int)(sbyte)value, (IntegerKind)15);
+				case TypeKind.SByte:
+					result = new Int32Value((int)(sbyte)value, IntegerKind.Char);
 					break;
-				case (TypeKind)4:
-					result = new Int32Value((int)(ushort)value, (IntegerKind)15);
+				case TypeKind.UInt16:
+					result = new Int32Value((int)(ushort)value, IntegerKind.Char);
 					break;
-				case (TypeKind)3:
-					result = new Int32Value((int)(short)value, (IntegerKind)15);
+				case TypeKind.Int16:
+					result = new Int32Value((int)(short)value, IntegerKind.Char);
 					break;
-				case (TypeKind)6:
-					result = new Int32Value((int)(uint)value, (IntegerKind)15);
+				case TypeKind.UInt32:
+					result = new Int32Value((int)(uint)value, IntegerKind.Char);
 					break;
-				case (TypeKind)5:
-					result = new Int32Value((int)value, (IntegerKind)15);
+				case TypeKind.Int32:
+					result = new Int32Value((int)value, IntegerKind.Char);
 					break;
 				}
 				break;
-			case (TypeKind)14:
+			case TypeKind.String:
 				result = new StringValue(value as string);
 				break;
-			case (TypeKind)2:
+			case TypeKind.Byte:
 				switch (sourceKind)
 				{
-				case (TypeKind)2:
-					result = new Int32Value((int)(byte)value, (IntegerKind)2);
+				case TypeKind.Byte:
+					result = new Int32Value((int)(byte)value, IntegerKind.Byte);
 					break;
-				case (TypeKind)15:
+				case TypeKind.Char:
 					// A char wider than 8 bits loses its high bits here, in an unchecked context:
 					// 0x141 becomes 0x41.
-					result = new Int32Value((int)(byte)(char)value, (IntegerKind)2);
+					result = new Int32Value((int)(byte)(char)value, IntegerKind.Byte);
 					break;
-				case (TypeKind)11:
+				case TypeKind.Boolean:
 					if ((bool)value)
 					{
-						result = new Int32Value(1, (IntegerKind)2);
+						result = new Int32Value(1, IntegerKind.Byte);
 					}
 					else
 					{
-						result = new Int32Value(0, (IntegerKind)2);
+						result = new Int32Value(0, IntegerKind.Byte);
 					}
 					break;
-				case (TypeKind)1:
+				case TypeKind.SByte:
 					// The bits are reinterpreted, so sbyte -1 becomes byte 255.
-					result = new Int32Value((int)(byte)(sbyte)value, (IntegerKind)2);
+					result = new Int32Value((int)(byte)(sbyte)value, IntegerKind.Byte);
 					break;
 				default:
 					throw new InvalidCastException();
 				}
 				break;
-			case (TypeKind)1:
+			case TypeKind.SByte:
 				switch (sourceKind)
 				{
-				case (TypeKind)1:
-					result = new Int32Value((int)(sbyte)value, (IntegerKind)1);
+				case TypeKind.SByte:
+					result = new Int32Value((int)(sbyte)value, IntegerKind.SByte);
 					break;
-				case (TypeKind)15:
-					result = new Int32Value((int)(sbyte)(char)value, (IntegerKind)1);
+				case TypeKind.Char:
+					result = new Int32Value((int)(sbyte)(char)value, IntegerKind.SByte);
 					break;
-				case (TypeKind)11:
+				case TypeKind.Boolean:
 					if ((bool)value)
 					{
-						result = new Int32Value(1, (IntegerKind)1);
+						result = new Int32Value(1, IntegerKind.SByte);
 					}
 					else
 					{
-						result = new Int32Value(0, (IntegerKind)1);
+						result = new Int32Value(0, IntegerKind.SByte);
 					}
 					break;
-				case (TypeKind)2:
+				case TypeKind.Byte:
 					// The bits are reinterpreted, so byte 200 becomes sbyte -56.
-					result = new Int32Value((int)(sbyte)(byte)value, (IntegerKind)1);
+					result = new Int32Value((int)(sbyte)(byte)value, IntegerKind.SByte);
 					break;
 				default:
 					throw new InvalidCastException();
 				}
 				break;
-			case (TypeKind)4:
+			case TypeKind.UInt16:
 				switch (sourceKind)
 				{
-				case (TypeKind)4:
-					result = new Int32Value((int)(ushort)value, (IntegerKind)4);
+				case TypeKind.UInt16:
+					result = new Int32Value((int)(ushort)value, IntegerKind.UInt16);
 					break;
-				case (TypeKind)15:
-					result = new Int32Value((int)(char)value, (IntegerKind)4);
+				case TypeKind.Char:
+					result = new Int32Value((int)(char)value, IntegerKind.UInt16);
 					break;
-				case (TypeKind)11:
+				case TypeKind.Boolean:
 					if ((bool)value)
 					{
-						result = new Int32Value(1, (IntegerKind)4);
+						result = new Int32Value(1, IntegerKind.UInt16);
 					}
 					else
 					{
-						result = new Int32Value(0, (IntegerKind)4);
+						result = new Int32Value(0, IntegerKind.UInt16);
 					}
 					break;
 				default:
 					throw new InvalidCastException();
 				}
 				break;
-			case (TypeKind)3:
+			case TypeKind.Int16:
 				switch (sourceKind)
 				{
-				case (TypeKind)3:
-					result = new Int32Value((int)(short)value, (IntegerKind)3);
+				case TypeKind.Int16:
+					result = new Int32Value((int)(short)value, IntegerKind.Int16);
 					break;
-				case (TypeKind)15:
-					result = new Int32Value((int)(short)(char)value, (IntegerKind)3);
+				case TypeKind.Char:
+					result = new Int32Value((int)(short)(char)value, IntegerKind.Int16);
 					break;
-				case (TypeKind)11:
+				case TypeKind.Boolean:
 					if ((bool)value)
 					{
-						result = new Int32Value(1, (IntegerKind)3);
+						result = new Int32Value(1, IntegerKind.Int16);
 					}
 					else
 					{
-						result = new Int32Value(0, (IntegerKind)3);
+						result = new Int32Value(0, IntegerKind.Int16);
 					}
 					break;
 				default:
 					throw new InvalidCastException();
 				}
 				break;
-			case (TypeKind)6:
+			case TypeKind.UInt32:
 				switch (sourceKind)
 				{
-				case (TypeKind)6:
-					result = new Int32Value((uint)value, (IntegerKind)6);
+				case TypeKind.UInt32:
+					result = new Int32Value((uint)value, IntegerKind.UInt32);
 					break;
-				case (TypeKind)15:
-					result = new Int32Value((uint)(char)value, (IntegerKind)6);
+				case TypeKind.Char:
+					result = new Int32Value((uint)(char)value, IntegerKind.UInt32);
 					break;
-				case (TypeKind)11:
+				case TypeKind.Boolean:
 					if ((bool)value)
 					{
-						result = new Int32Value(1u, (IntegerKind)6);
+						result = new Int32Value(1u, IntegerKind.UInt32);
 					}
 					else
 					{
-						result = new Int32Value(0u, (IntegerKind)6);
+						result = new Int32Value(0u, IntegerKind.UInt32);
 					}
 					break;
 				default:
 					throw new InvalidCastException();
 				}
 				break;
-			case (TypeKind)5:
+			case TypeKind.Int32:
 				switch (sourceKind)
 				{
-				case (TypeKind)5:
-					result = new Int32Value((int)value, (IntegerKind)5);
+				case TypeKind.Int32:
+					result = new Int32Value((int)value, IntegerKind.Int32);
 					break;
-				case (TypeKind)15:
-					result = new Int32Value((int)(char)value, (IntegerKind)5);
+				case TypeKind.Char:
+					result = new Int32Value((int)(char)value, IntegerKind.Int32);
 					break;
-				case (TypeKind)11:
+				case TypeKind.Boolean:
 					if ((bool)value)
 					{
-						result = new Int32Value(1, (IntegerKind)5);
+						result = new Int32Value(1, IntegerKind.Int32);
 					}
 					else
 					{
-						result = new Int32Value(0, (IntegerKind)5);
+						result = new Int32Value(0, IntegerKind.Int32);
 					}
 					break;
 				default:
 					throw new InvalidCastException();
 				}
 				break;
-			case (TypeKind)8:
+			case TypeKind.UInt64:
 				switch (sourceKind)
 				{
-				case (TypeKind)8:
-					result = new Int64Value((ulong)value, (IntegerKind)8);
+				case TypeKind.UInt64:
+					result = new Int64Value((ulong)value, IntegerKind.UInt64);
 					break;
-				case (TypeKind)15:
-					result = new Int64Value((ulong)(char)value, (IntegerKind)8);
+				case TypeKind.Char:
+					result = new Int64Value((ulong)(char)value, IntegerKind.UInt64);
 					break;
-				case (TypeKind)11:
+				case TypeKind.Boolean:
 					if ((bool)value)
 					{
-						result = new Int64Value(1uL, (IntegerKind)8);
+						result = new Int64Value(1uL, IntegerKind.UInt64);
 					}
 					else
 					{
-						result = new Int64Value(0uL, (IntegerKind)8);
+						result = new Int64Value(0uL, IntegerKind.UInt64);
 					}
 					break;
 				default:
 					throw new InvalidCastException();
 				}
 				break;
-			case (TypeKind)7:
+			case TypeKind.Int64:
 				switch (sourceKind)
 				{
-				case (TypeKind)7:
-					result = new Int64Value((long)value, (IntegerKind)7);
+				case TypeKind.Int64:
+					result = new Int64Value((long)value, IntegerKind.Int64);
 					break;
-				case (TypeKind)15:
-					result = new Int64Value((long)(char)value, (IntegerKind)7);
+				case TypeKind.Char:
+					result = new Int64Value((long)(char)value, IntegerKind.Int64);
 					break;
-				case (TypeKind)11:
+				case TypeKind.Boolean:
 					if ((bool)value)
 					{
-						result = new Int64Value(1L, (IntegerKind)7);
+						result = new Int64Value(1L, IntegerKind.Int64);
 					}
 					else
 					{
-						result = new Int64Value(0L, (IntegerKind)7);
+						result = new Int64Value(0L, IntegerKind.Int64);
 					}
 					break;
 				default:
 					throw new InvalidCastException();
 				}
 				break;
-			case (TypeKind)11:
+			case TypeKind.Boolean:
 				switch (sourceKind)
 				{
-				case (TypeKind)11:
+				case TypeKind.Boolean:
 					result = new Int32Value((bool)value);
 					break;
 				// A null source reaches this case and becomes false.
-				case (TypeKind)18:
+				case TypeKind.None:
 					result = new Int32Value(false);
 					break;
-				case (TypeKind)2:
+				case TypeKind.Byte:
 					result = new Int32Value((byte)value != 0);
 					break;
-				case (TypeKind)1:
+				case TypeKind.SByte:
 					result = new Int32Value((sbyte)value != 0);
 					break;
-				case (TypeKind)4:
+				case TypeKind.UInt16:
 					result = new Int32Value((ushort)value != 0);
 					break;
-				case (TypeKind)3:
+				case TypeKind.Int16:
 					result = new Int32Value((short)value != 0);
 					break;
-				case (TypeKind)6:
+				case TypeKind.UInt32:
 					result = new Int32Value((uint)value != 0);
 					break;
-				case (TypeKind)5:
+				case TypeKind.Int32:
 					result = new Int32Value((int)value != 0);
 					break;
-				case (TypeKind)8:
+				case TypeKind.UInt64:
 					result = new Int32Value((ulong)value != 0);
 					break;
-				case (TypeKind)7:
+				case TypeKind.Int64:
 					result = new Int32Value((long)value != 0);
 					break;
-				case (TypeKind)9:
-				case (TypeKind)10:
-				case (TypeKind)12:
-				case (TypeKind)13:
-				case (TypeKind)14:
-				case (TypeKind)15:
-				case (TypeKind)16:
-					// Floating-point, pointer, string, char and kind 16 sources cannot become
+				case TypeKind.Single:
+				case TypeKind.Double:
+				case TypeKind.IntPtr:
+				case TypeKind.UIntPtr:
+				case TypeKind.String:
+				case TypeKind.Char:
+				case TypeKind.ValueType:
+					// Floating-point, pointer, string, char and ValueType sources cannot become
 					// bool.
 					throw new InvalidCastException();
 				default:
-					// Any remaining source, such as kind 0 or 17, is true exactly when the value
-					// is not null.
+					// Any remaining source, such as an Object or Reference kind, is true exactly when
+					// the value is not null.
 					result = new Int32Value(value != null);
 					break;
 				}
 				break;
-			case (TypeKind)12:
+			case TypeKind.IntPtr:
 				// The guard makes sure the unboxing cast below sees the exact pointer type.
-				if (sourceKind != (TypeKind)12)
+				if (sourceKind != TypeKind.IntPtr)
 				{
 					throw new InvalidCastException();
 				}
 				result = new PointerValue((nint)value);
 				break;
-			case (TypeKind)13:
-				if (sourceKind != (TypeKind)13)
+			case TypeKind.UIntPtr:
+				if (sourceKind != TypeKind.UIntPtr)
 				{
 					throw new InvalidCastException();
 				}
 				result = new PointerValue((nuint)value);
 				break;
-			case (TypeKind)9:
-				if (sourceKind != (TypeKind)9)
+			case TypeKind.Single:
+				if (sourceKind != TypeKind.Single)
 				{
 					throw new InvalidCastException();
 				}
 				result = new FloatValue((float)value);
 				break;
-			case (TypeKind)10:
-				if (sourceKind != (TypeKind)10)
+			case TypeKind.Double:
+				if (sourceKind != TypeKind.Double)
 				{
 					throw new InvalidCastException();
 				}
 				result = new FloatValue((double)value);
 				break;
-			case (TypeKind)0:
+			case TypeKind.Object:
 				// A char source for this target stays a boxed char in a reference wrapper instead
 				// of becoming a number.
-				if (sourceKind == (TypeKind)15)
+				if (sourceKind == TypeKind.Char)
 				{
 					result = new ReferenceValue(value);
 				}
@@ -343,8 +343,8 @@ internal partial class sUbrcEJBxoK7uafEVwr
 					result = WrapObject(value);
 				}
 				break;
-			case (TypeKind)16:
-			case (TypeKind)17:
+			case TypeKind.ValueType:
+			case TypeKind.Reference:
 				result = WrapObject(value);
 				break;
 			}
@@ -431,7 +431,7 @@ internal partial class sUbrcEJBxoK7uafEVwr
 		}
 
 		public ReferenceValue(object value)
-			: base((YcSBl7vDRmjXmM94gP4)0)
+			: base(YcSBl7vDRmjXmM94gP4.None)
 		{
 			EakLcfJ6TG0vGQqHjAT.fnsc2oJCqh4SwrH9nn4.cYpmxsQiDg();
 			Target = value;
@@ -439,7 +439,7 @@ internal partial class sUbrcEJBxoK7uafEVwr
 		}
 
 		public ReferenceValue(object value, Type type)
-			: base((YcSBl7vDRmjXmM94gP4)0)
+			: base(YcSBl7vDRmjXmM94gP4.None)
 		{
 			EakLcfJ6TG0vGQqHjAT.fnsc2oJCqh4SwrH9nn4.cYpmxsQiDg();
 			Target = value;
