@@ -30,21 +30,21 @@ internal partial class sUbrcEJBxoK7uafEVwr
 					{
 						throw new InvalidCastException();
 					}
-					result = new Int32Value((int)(char)value, IntegerKind.Char);
+					result = new Int32Value((char)value, IntegerKind.Char);
 					break;
 				case TypeKind.Byte:
 					// Each unboxing cast must name the exact boxed type. A boxed int with a byte
 					// kind would throw InvalidCastException.
-					result = new Int32Value((int)(byte)value, IntegerKind.Char);
+					result = new Int32Value((byte)value, IntegerKind.Char);
 					break;
 				case TypeKind.SByte:
-					result = new Int32Value((int)(sbyte)value, IntegerKind.Char);
+					result = new Int32Value((sbyte)value, IntegerKind.Char);
 					break;
 				case TypeKind.UInt16:
-					result = new Int32Value((int)(ushort)value, IntegerKind.Char);
+					result = new Int32Value((ushort)value, IntegerKind.Char);
 					break;
 				case TypeKind.Int16:
-					result = new Int32Value((int)(short)value, IntegerKind.Char);
+					result = new Int32Value((short)value, IntegerKind.Char);
 					break;
 				case TypeKind.UInt32:
 					result = new Int32Value((int)(uint)value, IntegerKind.Char);
@@ -61,12 +61,12 @@ internal partial class sUbrcEJBxoK7uafEVwr
 				switch (sourceKind)
 				{
 				case TypeKind.Byte:
-					result = new Int32Value((int)(byte)value, IntegerKind.Byte);
+					result = new Int32Value((byte)value, IntegerKind.Byte);
 					break;
 				case TypeKind.Char:
 					// A char wider than 8 bits loses its high bits here, in an unchecked context:
 					// 0x141 becomes 0x41.
-					result = new Int32Value((int)(byte)(char)value, IntegerKind.Byte);
+					result = new Int32Value((byte)(char)value, IntegerKind.Byte);
 					break;
 				case TypeKind.Boolean:
 					if ((bool)value)
@@ -80,7 +80,7 @@ internal partial class sUbrcEJBxoK7uafEVwr
 					break;
 				case TypeKind.SByte:
 					// The bits are reinterpreted, so sbyte -1 becomes byte 255.
-					result = new Int32Value((int)(byte)(sbyte)value, IntegerKind.Byte);
+					result = new Int32Value((byte)(sbyte)value, IntegerKind.Byte);
 					break;
 				default:
 					throw new InvalidCastException();
@@ -90,10 +90,10 @@ internal partial class sUbrcEJBxoK7uafEVwr
 				switch (sourceKind)
 				{
 				case TypeKind.SByte:
-					result = new Int32Value((int)(sbyte)value, IntegerKind.SByte);
+					result = new Int32Value((sbyte)value, IntegerKind.SByte);
 					break;
 				case TypeKind.Char:
-					result = new Int32Value((int)(sbyte)(char)value, IntegerKind.SByte);
+					result = new Int32Value((sbyte)(char)value, IntegerKind.SByte);
 					break;
 				case TypeKind.Boolean:
 					if ((bool)value)
@@ -107,7 +107,7 @@ internal partial class sUbrcEJBxoK7uafEVwr
 					break;
 				case TypeKind.Byte:
 					// The bits are reinterpreted, so byte 200 becomes sbyte -56.
-					result = new Int32Value((int)(sbyte)(byte)value, IntegerKind.SByte);
+					result = new Int32Value((sbyte)(byte)value, IntegerKind.SByte);
 					break;
 				default:
 					throw new InvalidCastException();
@@ -117,10 +117,10 @@ internal partial class sUbrcEJBxoK7uafEVwr
 				switch (sourceKind)
 				{
 				case TypeKind.UInt16:
-					result = new Int32Value((int)(ushort)value, IntegerKind.UInt16);
+					result = new Int32Value((ushort)value, IntegerKind.UInt16);
 					break;
 				case TypeKind.Char:
-					result = new Int32Value((int)(char)value, IntegerKind.UInt16);
+					result = new Int32Value((char)value, IntegerKind.UInt16);
 					break;
 				case TypeKind.Boolean:
 					if ((bool)value)
@@ -140,10 +140,10 @@ internal partial class sUbrcEJBxoK7uafEVwr
 				switch (sourceKind)
 				{
 				case TypeKind.Int16:
-					result = new Int32Value((int)(short)value, IntegerKind.Int16);
+					result = new Int32Value((short)value, IntegerKind.Int16);
 					break;
 				case TypeKind.Char:
-					result = new Int32Value((int)(short)(char)value, IntegerKind.Int16);
+					result = new Int32Value((short)(char)value, IntegerKind.Int16);
 					break;
 				case TypeKind.Boolean:
 					if ((bool)value)
@@ -189,7 +189,7 @@ internal partial class sUbrcEJBxoK7uafEVwr
 					result = new Int32Value((int)value, IntegerKind.Int32);
 					break;
 				case TypeKind.Char:
-					result = new Int32Value((int)(char)value, IntegerKind.Int32);
+					result = new Int32Value((char)value, IntegerKind.Int32);
 					break;
 				case TypeKind.Boolean:
 					if ((bool)value)
@@ -235,7 +235,7 @@ internal partial class sUbrcEJBxoK7uafEVwr
 					result = new Int64Value((long)value, IntegerKind.Int64);
 					break;
 				case TypeKind.Char:
-					result = new Int64Value((long)(char)value, IntegerKind.Int64);
+					result = new Int64Value((char)value, IntegerKind.Int64);
 					break;
 				case TypeKind.Boolean:
 					if ((bool)value)
@@ -369,13 +369,10 @@ internal partial class sUbrcEJBxoK7uafEVwr
 				// Unboxing only succeeds on the exact boxed type, so the enum is first turned into
 				// a boxed value of its underlying type. Otherwise casts such as (int)value in the
 				// converter would throw.
-				object underlyingValue = Convert.ChangeType(value, underlyingType);
-				Value result = UnwrapValue(FromObject(underlyingType, underlyingValue));
+				IntegerValue result = UnwrapValue(FromObject(underlyingType, Convert.ChangeType(value, underlyingType)));
 				if (result != null)
 				{
-					// If the converted value is not an IntegerValue, this returns null
-					// instead of falling through to the reference wrapper.
-					return result as IntegerValue;
+					return result;
 				}
 			}
 			return new ReferenceValue(value);
@@ -403,7 +400,7 @@ internal partial class sUbrcEJBxoK7uafEVwr
 		/// This chains to the object constructor with null, so both fields start out null.
 		/// </summary>
 		public ReferenceValue()
-			: this((object)null)
+			: this(null)
 		{
 			EakLcfJ6TG0vGQqHjAT.fnsc2oJCqh4SwrH9nn4.cYpmxsQiDg();
 		}
@@ -414,7 +411,7 @@ internal partial class sUbrcEJBxoK7uafEVwr
 		/// </summary>
 		internal override void CopyFrom(Value value)
 		{
-			if ((object)value is ReferenceValue other)
+			if (value is ReferenceValue other)
 			{
 				Target = other.Target;
 				TargetType = other.TargetType;
